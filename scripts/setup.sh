@@ -23,7 +23,8 @@ fi
 mono=.build/mono32
 if [ ! -x "$mono/root/usr/bin/mono-sgen" ]; then
   rm -rf "$mono" && mkdir -p "$mono"
-  (cd "$mono" && apt-get download "mono-runtime-sgen:$arch" "mono-runtime-common:$arch")
+  download() { (cd "$mono" && apt-get download "mono-runtime-sgen:$arch" "mono-runtime-common:$arch"); }
+  download || { apt-get update && download; }
   for f in "$mono"/*.deb; do dpkg -x "$f" "$mono/root"; done
 fi
 # Its config points at its own 32-bit native helpers.

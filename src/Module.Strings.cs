@@ -1,5 +1,3 @@
-using System.Runtime.InteropServices;
-
 /// <summary>
 /// The string, conversion and vector members that the rest of Module calls. npos is
 /// uint.MaxValue; a narrow text is inline while _Myres is below 16, a wide one while it is below
