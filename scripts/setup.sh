@@ -12,7 +12,7 @@ case "$(dpkg --print-architecture)" in
   *) echo "setup: no 32-bit companion architecture known for $(dpkg --print-architecture)" >&2; exit 1 ;;
 esac
 
-packages=(mono-devel "gcc-${cc%-gcc}" "libc6:$arch" "libgcc-s1:$arch" "zlib1g:$arch"
+packages=(mono-devel "gcc-${cc%-gcc}" "libc6-dev-$arch-cross" "libc6:$arch" "libgcc-s1:$arch" "zlib1g:$arch"
           "libgssapi-krb5-2:$arch" "libunistring2:$arch")
 if ! dpkg -s "${packages[@]}" >/dev/null 2>&1; then
   dpkg --add-architecture "$arch"
