@@ -1,5 +1,5 @@
-// The Win32 and C runtime types that Module.cs names. Only imports that no code calls take
-// them, so each is declared without members.
+// The Win32 and C runtime types that Module.cs names. Only imports that no code calls, and
+// pointers that nothing follows (the debug window), take them, so each is declared without members.
 internal struct exception { }
 internal struct _iobuf { }
 internal struct _SECURITY_ATTRIBUTES { }
