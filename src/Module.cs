@@ -2212,7 +2212,7 @@ internal partial class Module
         end = str + _Len - 1;
         if (end >= str)
         {
-            while (Module.isspace(*end) != 0)
+            while (Module.isspace((byte)*end) != 0)
             {
                 *end = (sbyte)0;
                 end -= 1;
